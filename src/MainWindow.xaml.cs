@@ -1,0 +1,164 @@
+using System;
+using System.Diagnostics;
+using System.Windows;
+
+namespace NetCast;
+
+/// <summary>
+/// Interaction logic for MainWindow.xaml
+/// </summary>
+public partial class MainWindow : Window
+{
+    /// <summary>
+    /// Launch targets for the four tiles; null until the tile's config dialog is accepted, and the
+    /// click handlers refuse to start anything while null.
+    /// </summary>
+    string App1Exec;
+    string App2Exec;
+    string App1c1Exec;
+    string App1c2Exec;
+    private void Closebtn_d(object sender, System.Windows.Input.MouseEventArgs e)
+    {
+        // Ends the whole application, not just this window.
+        Application.Current.Shutdown();
+    }
+
+    private void AppBar_d(object sender, System.Windows.Input.MouseEventArgs e)
+    {
+        MessageBox.Show("app bar (more)");
+
+    }
+
+    private void Settings_d(object sender, System.Windows.Input.MouseEventArgs e)
+    {
+
+        var myWindow = new Settings();
+        // ShowDialog returns bool?, so comparing to true skips both cancel (false) and null.
+        if(myWindow.ShowDialog() == true)
+        {
+            // Only the preview image is guarded against null; the labels are always overwritten,
+            // even with null.
+            if(myWindow.TvCardIconResponse != null)
+            {
+                TvPreview.Source = new System.Windows.Media.Imaging.BitmapImage(new Uri(myWindow.TvCardIconResponse));
+            }
+            TvCardLabel.Content = myWindow.TvCardLabelResponse;
+            Card1Label.Content = myWindow.Card1LabelResponse;
+            Card2Label.Content = myWindow.Card2LabelResponse;
+        }
+    }
+
+    private void App1_d(object sender, System.Windows.Input.MouseEventArgs e)
+    {
+        if(App1Exec == null)
+        {
+            System.Windows.MessageBox.Show("Exec is not set");
+            return;
+        }
+        // Process.Start(string) on .NET 8 does not use the shell, so the value must name an
+        // executable; a document path or a failing start throws here uncaught.
+        Process.Start(App1Exec);
+    }
+
+    private void App2_d(object sender, System.Windows.Input.MouseEventArgs e)
+    {
+        if(App2Exec == null)
+        {
+            System.Windows.MessageBox.Show("Exec is not set");
+            return;
+        }
+        Process.Start(App2Exec);
+    }
+
+    private void Card1App1_d(object sender, System.Windows.Input.MouseEventArgs e)
+    {
+        if(App1c1Exec == null)
+        {
+            System.Windows.MessageBox.Show("Exec is not set");
+            return;
+        }
+        Process.Start(App1c1Exec);
+    }
+
+    private void Card2App1_d(object sender, System.Windows.Input.MouseEventArgs e)
+    {
+        if(App1c2Exec == null)
+        {
+            System.Windows.MessageBox.Show("Exec is not set");
+            return;
+        }
+        Process.Start(App1c2Exec);
+    }
+
+    /// <summary>
+    /// Right-click handler: reconfigures this tile only if the dialog is accepted, leaving prior
+    /// values when cancelled.
+    /// </summary>
+    private void App1_dr(object sender, System.Windows.Input.MouseEventArgs e)
+    {
+        MyDialog appConfig = new MyDialog();
+        if(appConfig.ShowDialog() == true)
+        {
+            App1Name.Content = appConfig.App1NameResponse;  
+            App1Exec = appConfig.App1ExecResponse;
+            // The icon string is parsed as an absolute URI, so an empty or relative path throws
+            // here after name and exec were already assigned.
+            App1Icon.Source = new System.Windows.Media.Imaging.BitmapImage(new Uri(appConfig.App1IconResponse));
+        }
+    }
+
+    private void App2_dr(object sender, System.Windows.Input.MouseEventArgs e)
+    {
+        MyDialog appConfig = new MyDialog();
+        if(appConfig.ShowDialog() == true)
+        {
+            // All four tiles read the App1* responses because each opens a fresh MyDialog; only
+            // the target fields differ.
+            App2Name.Content = appConfig.App1NameResponse;  
+            App2Exec = appConfig.App1ExecResponse;
+            App2Icon.Source = new System.Windows.Media.Imaging.BitmapImage(new Uri(appConfig.App1IconResponse));
+        }
+    }
+
+    private void Card1App1_dr(object sender, System.Windows.Input.MouseEventArgs e)
+    {
+        MyDialog appConfig = new MyDialog();
+        if(appConfig.ShowDialog() == true)
+        {
+            Card1App1Name.Content = appConfig.App1NameResponse;  
+            App1c1Exec = appConfig.App1ExecResponse;
+            Card1App1Icon.Source = new System.Windows.Media.Imaging.BitmapImage(new Uri(appConfig.App1IconResponse));
+        }
+    }
+
+    private void Card2App1_dr(object sender, System.Windows.Input.MouseEventArgs e)
+    {
+        MyDialog appConfig = new MyDialog();
+        if(appConfig.ShowDialog() == true)
+        {
+            Card2App1Name.Content = appConfig.App1NameResponse;
+            App1c2Exec = appConfig.App1ExecResponse;
+            Card2App1Icon.Source = new System.Windows.Media.Imaging.BitmapImage(new Uri(appConfig.App1IconResponse));
+        }
+    }
+
+    private void TvPreview_d(object sender, System.Windows.Input.MouseEventArgs e)
+    {
+        MessageBox.Show("TV preview");
+    }
+
+    private void TvAd_d(object sender, System.Windows.Input.MouseEventArgs e)
+    {
+        MessageBox.Show("Tv Ad");
+    }
+
+    private void Card1Label_d(object sender, System.Windows.Input.MouseEventArgs e)
+    {
+        MessageBox.Show("Card1Label");
+    }
+
+    private void Card2Label_d(object sender, System.Windows.Input.MouseEventArgs e)
+    {
+        MessageBox.Show("Card2Label");
+    }
+}
