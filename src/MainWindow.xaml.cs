@@ -17,6 +17,12 @@ public partial class MainWindow : Window
     string App2Exec;
     string App1c1Exec;
     string App1c2Exec;
+
+    public MainWindow()
+    {
+        InitializeComponent();
+    }
+
     private void Closebtn_d(object sender, System.Windows.Input.MouseEventArgs e)
     {
         // Ends the whole application, not just this window.
