@@ -11,7 +11,7 @@ public partial class MainWindow : Window
 {
     /// <summary>
     /// Launch targets for the four tiles; null until the tile's config dialog is accepted, and the
-    /// click handlers refuse to start anything while null.
+    /// click handlers refuse to start anything while null or empty.
     /// </summary>
     string App1Exec;
     string App2Exec;
@@ -56,44 +56,72 @@ public partial class MainWindow : Window
 
     private void App1_d(object sender, System.Windows.Input.MouseEventArgs e)
     {
-        if(App1Exec == null)
+        if(string.IsNullOrEmpty(App1Exec))
         {
             System.Windows.MessageBox.Show("Exec is not set");
             return;
         }
         // Process.Start(string) on .NET 8 does not use the shell, so the value must name an
-        // executable; a document path or a failing start throws here uncaught.
-        Process.Start(App1Exec);
+        // executable; a document path or a failing start is reported instead of crashing.
+        try
+        {
+            Process.Start(App1Exec);
+        }
+        catch(System.ComponentModel.Win32Exception ex)
+        {
+            System.Windows.MessageBox.Show(ex.Message);
+        }
     }
 
     private void App2_d(object sender, System.Windows.Input.MouseEventArgs e)
     {
-        if(App2Exec == null)
+        if(string.IsNullOrEmpty(App2Exec))
         {
             System.Windows.MessageBox.Show("Exec is not set");
             return;
         }
-        Process.Start(App2Exec);
+        try
+        {
+            Process.Start(App2Exec);
+        }
+        catch(System.ComponentModel.Win32Exception ex)
+        {
+            System.Windows.MessageBox.Show(ex.Message);
+        }
     }
 
     private void Card1App1_d(object sender, System.Windows.Input.MouseEventArgs e)
     {
-        if(App1c1Exec == null)
+        if(string.IsNullOrEmpty(App1c1Exec))
         {
             System.Windows.MessageBox.Show("Exec is not set");
             return;
         }
-        Process.Start(App1c1Exec);
+        try
+        {
+            Process.Start(App1c1Exec);
+        }
+        catch(System.ComponentModel.Win32Exception ex)
+        {
+            System.Windows.MessageBox.Show(ex.Message);
+        }
     }
 
     private void Card2App1_d(object sender, System.Windows.Input.MouseEventArgs e)
     {
-        if(App1c2Exec == null)
+        if(string.IsNullOrEmpty(App1c2Exec))
         {
             System.Windows.MessageBox.Show("Exec is not set");
             return;
         }
-        Process.Start(App1c2Exec);
+        try
+        {
+            Process.Start(App1c2Exec);
+        }
+        catch(System.ComponentModel.Win32Exception ex)
+        {
+            System.Windows.MessageBox.Show(ex.Message);
+        }
     }
 
     /// <summary>
