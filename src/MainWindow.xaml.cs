@@ -15,8 +15,8 @@ public partial class MainWindow : Window
     /// </summary>
     string App1Exec;
     string App2Exec;
-    string App1c1Exec;
-    string App1c2Exec;
+    string Card1App1Exec;
+    string Card2App1Exec;
 
     public MainWindow()
     {
@@ -92,14 +92,14 @@ public partial class MainWindow : Window
 
     private void Card1App1_d(object sender, System.Windows.Input.MouseEventArgs e)
     {
-        if(string.IsNullOrEmpty(App1c1Exec))
+        if(string.IsNullOrEmpty(Card1App1Exec))
         {
             System.Windows.MessageBox.Show("Exec is not set");
             return;
         }
         try
         {
-            Process.Start(App1c1Exec);
+            Process.Start(Card1App1Exec);
         }
         catch(System.ComponentModel.Win32Exception ex)
         {
@@ -109,14 +109,14 @@ public partial class MainWindow : Window
 
     private void Card2App1_d(object sender, System.Windows.Input.MouseEventArgs e)
     {
-        if(string.IsNullOrEmpty(App1c2Exec))
+        if(string.IsNullOrEmpty(Card2App1Exec))
         {
             System.Windows.MessageBox.Show("Exec is not set");
             return;
         }
         try
         {
-            Process.Start(App1c2Exec);
+            Process.Start(Card2App1Exec);
         }
         catch(System.ComponentModel.Win32Exception ex)
         {
@@ -160,7 +160,7 @@ public partial class MainWindow : Window
         if(appConfig.ShowDialog() == true)
         {
             Card1App1Name.Content = appConfig.App1NameResponse;  
-            App1c1Exec = appConfig.App1ExecResponse;
+            Card1App1Exec = appConfig.App1ExecResponse;
             Card1App1Icon.Source = new System.Windows.Media.Imaging.BitmapImage(new Uri(appConfig.App1IconResponse));
         }
     }
@@ -171,7 +171,7 @@ public partial class MainWindow : Window
         if(appConfig.ShowDialog() == true)
         {
             Card2App1Name.Content = appConfig.App1NameResponse;
-            App1c2Exec = appConfig.App1ExecResponse;
+            Card2App1Exec = appConfig.App1ExecResponse;
             Card2App1Icon.Source = new System.Windows.Media.Imaging.BitmapImage(new Uri(appConfig.App1IconResponse));
         }
     }
