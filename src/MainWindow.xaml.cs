@@ -133,11 +133,11 @@ public partial class MainWindow : Window
         MyDialog appConfig = new MyDialog();
         if(appConfig.ShowDialog() == true)
         {
-            App1Name.Content = appConfig.App1NameResponse;  
-            App1Exec = appConfig.App1ExecResponse;
+            App1Name.Content = appConfig.AppNameResponse;
+            App1Exec = appConfig.AppExecResponse;
             // The icon string is parsed as an absolute URI, so an empty or relative path throws
             // here after name and exec were already assigned.
-            App1Icon.Source = new System.Windows.Media.Imaging.BitmapImage(new Uri(appConfig.App1IconResponse));
+            App1Icon.Source = new System.Windows.Media.Imaging.BitmapImage(new Uri(appConfig.AppIconResponse));
         }
     }
 
@@ -146,11 +146,9 @@ public partial class MainWindow : Window
         MyDialog appConfig = new MyDialog();
         if(appConfig.ShowDialog() == true)
         {
-            // All four tiles read the App1* responses because each opens a fresh MyDialog; only
-            // the target fields differ.
-            App2Name.Content = appConfig.App1NameResponse;  
-            App2Exec = appConfig.App1ExecResponse;
-            App2Icon.Source = new System.Windows.Media.Imaging.BitmapImage(new Uri(appConfig.App1IconResponse));
+            App2Name.Content = appConfig.AppNameResponse;
+            App2Exec = appConfig.AppExecResponse;
+            App2Icon.Source = new System.Windows.Media.Imaging.BitmapImage(new Uri(appConfig.AppIconResponse));
         }
     }
 
@@ -159,9 +157,9 @@ public partial class MainWindow : Window
         MyDialog appConfig = new MyDialog();
         if(appConfig.ShowDialog() == true)
         {
-            Card1App1Name.Content = appConfig.App1NameResponse;  
-            Card1App1Exec = appConfig.App1ExecResponse;
-            Card1App1Icon.Source = new System.Windows.Media.Imaging.BitmapImage(new Uri(appConfig.App1IconResponse));
+            Card1App1Name.Content = appConfig.AppNameResponse;
+            Card1App1Exec = appConfig.AppExecResponse;
+            Card1App1Icon.Source = new System.Windows.Media.Imaging.BitmapImage(new Uri(appConfig.AppIconResponse));
         }
     }
 
@@ -170,9 +168,9 @@ public partial class MainWindow : Window
         MyDialog appConfig = new MyDialog();
         if(appConfig.ShowDialog() == true)
         {
-            Card2App1Name.Content = appConfig.App1NameResponse;
-            Card2App1Exec = appConfig.App1ExecResponse;
-            Card2App1Icon.Source = new System.Windows.Media.Imaging.BitmapImage(new Uri(appConfig.App1IconResponse));
+            Card2App1Name.Content = appConfig.AppNameResponse;
+            Card2App1Exec = appConfig.AppExecResponse;
+            Card2App1Icon.Source = new System.Windows.Media.Imaging.BitmapImage(new Uri(appConfig.AppIconResponse));
         }
     }
 

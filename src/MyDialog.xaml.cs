@@ -13,36 +13,36 @@ namespace NetCast
         /// Stays null until a file is picked or the property is set; OK will not close while it is
         /// null.
         /// </summary>
-        private string App1Icon;
+        private string AppIcon;
 
         public MyDialog()
         {
             InitializeComponent();
         }
 
-        public string App1NameResponse
+        public string AppNameResponse
         {
-            get { return App1NameTextBox.Text; }
-            set { App1NameTextBox.Text = value; }
+            get { return AppNameTextBox.Text; }
+            set { AppNameTextBox.Text = value; }
         }
 
-        public string App1ExecResponse
+        public string AppExecResponse
         {
-            get { return App1ExecTextBox.Text; }
-            set { App1ExecTextBox.Text = value; }
+            get { return AppExecTextBox.Text; }
+            set { AppExecTextBox.Text = value; }
         }
 
-        public string App1IconResponse
+        public string AppIconResponse
         {
-            get { return App1Icon; }
-            set { App1Icon = value; }
+            get { return AppIcon; }
+            set { AppIcon = value; }
         }
 
         private void OKButton_Click(object sender, RoutedEventArgs e)
         {
-            // Only null blocks closing, so an empty string set through App1IconResponse still
+            // Only null blocks closing, so an empty string set through AppIconResponse still
             // passes.
-            if (App1Icon == null)
+            if (AppIcon == null)
             {
                 System.Windows.MessageBox.Show("Please Specify an Icon");
                 return;
@@ -66,7 +66,7 @@ namespace NetCast
             if (result == true)
             {
                 // A cancelled picker leaves any earlier choice in place.
-                App1Icon = dlg.FileName;
+                AppIcon = dlg.FileName;
             }
         }
     }
